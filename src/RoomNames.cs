@@ -69,14 +69,13 @@ namespace Google2u {
 			return rdow;
 		}
 		/// <summary>
-		/// A List indexer throws ArgumentOutOfRangeException, not KeyNotFoundException, so an enum
-		/// value cast from outside 0 to 11 is not caught here.
+		/// An enum value cast from outside 0 to 11 logs an error and returns null.
 		/// </summary>
 		public IGoogle2uRow GetGenRow(rowIds in_RowID) {
 			IGoogle2uRow rdow = null;
 			try {
 				rdow = Rows[(int)in_RowID];
-			} catch (KeyNotFoundException ex) {
+			} catch (ArgumentOutOfRangeException ex) {
 				Debug.LogError(in_RowID + " not found: " + ex.Message);
 			}
 			return rdow;
@@ -88,7 +87,7 @@ namespace Google2u {
 			RoomNamesRow rdow = null;
 			try {
 				rdow = Rows[(int)in_RowID];
-			} catch (KeyNotFoundException ex) {
+			} catch (ArgumentOutOfRangeException ex) {
 				Debug.LogError(in_RowID + " not found: " + ex.Message);
 			}
 			return rdow;

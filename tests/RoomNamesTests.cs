@@ -40,6 +40,18 @@ namespace Google2u.Tests {
 		}
 		
 		[Fact]
+		public void IdPastTheTableLogsAndReturnsNull() {
+			string log = Logged(() => {
+				Assert.Null(Table.GetRow((RoomNames.rowIds)12));
+				Assert.Null(Table.GetGenRow((RoomNames.rowIds)(-1)));
+			});
+			string[] lines = log.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			Assert.Equal(2, lines.Length);
+			Assert.StartsWith("12 not found: ", lines[0]);
+			Assert.StartsWith("-1 not found: ", lines[1]);
+		}
+		
+		[Fact]
 		public void LooksUpARoomByNameOrNumericText() {
 			Assert.Equal("The Fireplace", Table.GetRow("Room11").GetStringData("EN"));
 			Assert.Same(Table.GetRow(RoomNames.rowIds.Room5), Table.GetRow("5"));
