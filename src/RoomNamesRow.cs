@@ -21,7 +21,7 @@ namespace Google2u {
 		
 		// Constructor
 		public RoomNamesRow(
-				string __5
+				string __ID
 				, string __EN
 				, string __SP
 				, string __FR
