@@ -60,49 +60,49 @@ namespace Google2u {
 		/// "room5" logs an error and returns null.
 		/// </summary>
 		public IGoogle2uRow GetGenRow(string in_RowString) {
-			IGoogle2uRow rdow = null;
+			IGoogle2uRow row = null;
 			try {
-				rdow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
+				row = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 			} catch (ArgumentException) {
 				Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 			}
-			return rdow;
+			return row;
 		}
 		/// <summary>
 		/// An enum value cast from outside 0 to 11 logs an error and returns null.
 		/// </summary>
 		public IGoogle2uRow GetGenRow(rowIds in_RowID) {
-			IGoogle2uRow rdow = null;
+			IGoogle2uRow row = null;
 			try {
-				rdow = Rows[(int)in_RowID];
+				row = Rows[(int)in_RowID];
 			} catch (ArgumentOutOfRangeException ex) {
 				Debug.LogError(in_RowID + " not found: " + ex.Message);
 			}
-			return rdow;
+			return row;
 		}
 		/// <summary>
 		/// Same lookup as GetGenRow but typed as RoomNamesRow.
 		/// </summary>
 		public RoomNamesRow GetRow(rowIds in_RowID) {
-			RoomNamesRow rdow = null;
+			RoomNamesRow row = null;
 			try {
-				rdow = Rows[(int)in_RowID];
+				row = Rows[(int)in_RowID];
 			} catch (ArgumentOutOfRangeException ex) {
 				Debug.LogError(in_RowID + " not found: " + ex.Message);
 			}
-			return rdow;
+			return row;
 		}
 		/// <summary>
 		/// An unknown name logs an error and returns null, so callers must check for null.
 		/// </summary>
 		public RoomNamesRow GetRow(string in_RowString) {
-			RoomNamesRow rdow = null;
+			RoomNamesRow row = null;
 			try {
-				rdow = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
+				row = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 			} catch (ArgumentException) {
 				Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
 			}
-			return rdow;
+			return row;
 		}
 		
 		// Container for row identifiers.
